@@ -75,6 +75,8 @@ namespace Measure_Units_Convertor.Tests
             Assert.Equal(3456, Result, 9);
             Convert("Volume", "1", "Barrel (oil)", "Gallon (US)");
             Assert.Equal(42, Result, 6);
+            Convert("Volume", "1", "Cubic meter", "Gallon (UK)");
+            Assert.Equal(219.969, Result, 3);
         }
 
         [Fact]
