@@ -32,7 +32,6 @@ namespace Measure_Units_Convertor
             // DecimalValue parses.
             NumberFormatInfo fi = CultureInfo.CurrentCulture.NumberFormat;
             string decsep = fi.NumberDecimalSeparator;
-            string valsep = fi.NumberGroupSeparator;
             string neg_sign = fi.NegativeSign;
 
             string keyinput = e.KeyChar.ToString();
